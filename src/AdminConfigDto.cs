@@ -121,6 +121,250 @@ namespace ImmichFrame.Core.Api
 		public AdminConfigUserDto User { get; set; } = new AdminConfigUserDto();
 
 	}
+
+	public class AdminConfigBackupsDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
+
+	public class AdminConfigFFmpegDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
+
+	public class AdminConfigImageDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
+
+	public class AdminConfigIntegrityChecksDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
+
+	public class AdminConfigJobDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
+
+	public class AdminConfigLibraryDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
+
+	public class AdminConfigLoggingDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
+
+	public class AdminConfigMapDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
+
+	public class AdminConfigMetadataDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
+
+	public class AdminConfigNewVersionCheckDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
+
+	public class AdminConfigNightlyTasksDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
+
+	public class AdminConfigNotificationsDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+
+		[Newtonsoft.Json.JsonProperty("smtp", Required = Newtonsoft.Json.Required.Always)]
+		[System.ComponentModel.DataAnnotations.Required]
+		public AdminConfigSmtpDto Smtp { get; set; } = new AdminConfigSmtpDto();
+	}
+
+	public class AdminConfigPasswordLoginDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
+
+	public class AdminConfigReverseGeocodingDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
+
+	public class AdminConfigServerDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
+
+	public class AdminConfigStorageTemplateDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
+
+	public class AdminConfigTemplatesDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
+
+	public class AdminConfigThemeDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
+
+	public class AdminConfigTrashDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
+
+	public class AdminConfigUserDto
+	{
+		private System.Collections.Generic.IDictionary<string, object> _additionalProperties;
+
+		[Newtonsoft.Json.JsonExtensionData]
+		public System.Collections.Generic.IDictionary<string, object> AdditionalProperties
+		{
+			get { return _additionalProperties ?? (_additionalProperties = new System.Collections.Generic.Dictionary<string, object>()); }
+			set { _additionalProperties = value; }
+		}
+	}
 }
 
 #pragma warning restore  108

@@ -265,4 +265,73 @@ namespace ImmichFrame.Core.Api
         public AdminConfigSmtpTransportDto Transport { get; set; } = new AdminConfigSmtpTransportDto();
 
     }
+
+    public class AdminConfigMachineLearningAvailabilityChecksDto
+    {
+        private IDictionary<string, object> _additionalProperties;
+
+        [JsonExtensionData]
+        public IDictionary<string, object> AdditionalProperties
+        {
+            get { return _additionalProperties ?? (_additionalProperties = new Dictionary<string, object>()); }
+            set { _additionalProperties = value; }
+        }
+    }
+
+    public class AdminConfigClipDto
+    {
+        private IDictionary<string, object> _additionalProperties;
+
+        [JsonExtensionData]
+        public IDictionary<string, object> AdditionalProperties
+        {
+            get { return _additionalProperties ?? (_additionalProperties = new Dictionary<string, object>()); }
+            set { _additionalProperties = value; }
+        }
+    }
+
+    public class AdminConfigDuplicateDetectionDto
+    {
+        private IDictionary<string, object> _additionalProperties;
+
+        [JsonExtensionData]
+        public IDictionary<string, object> AdditionalProperties
+        {
+            get { return _additionalProperties ?? (_additionalProperties = new Dictionary<string, object>()); }
+            set { _additionalProperties = value; }
+        }
+    }
+
+    public class AdminConfigFacialRecognitionDto
+    {
+        private IDictionary<string, object> _additionalProperties;
+
+        [JsonExtensionData]
+        public IDictionary<string, object> AdditionalProperties
+        {
+            get { return _additionalProperties ?? (_additionalProperties = new Dictionary<string, object>()); }
+            set { _additionalProperties = value; }
+        }
+    }
+
+    public class AdminConfigSmtpTransportDto
+    {
+        private IDictionary<string, object> _additionalProperties;
+
+        [JsonExtensionData]
+        public IDictionary<string, object> AdditionalProperties
+        {
+            get { return _additionalProperties ?? (_additionalProperties = new Dictionary<string, object>()); }
+            set { _additionalProperties = value; }
+        }
+    }
+
+    public enum OAuthTokenEndpointAuthMethod
+    {
+        [System.Runtime.Serialization.EnumMember(Value = @"client_secret_post")]
+        Client_secret_post = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"client_secret_basic")]
+        Client_secret_basic = 1,
+    }
 }

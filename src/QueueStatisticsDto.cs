@@ -1,7 +1,7 @@
-using System = global::System;
-
 namespace ImmichFrame.Core.Api
 {
+    using System = global::System;
+
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.6.3.0 (NJsonSchema v11.5.2.0 (Newtonsoft.Json v13.0.0.0))")]
     public partial class QueueStatisticsDto
     {

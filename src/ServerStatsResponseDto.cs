@@ -46,4 +46,15 @@ namespace ImmichFrame.Core.Api
     
     }
 
+    public class UsageByUserDto
+    {
+        private IDictionary<string, object> _additionalProperties;
+
+        [JsonExtensionData]
+        public IDictionary<string, object> AdditionalProperties
+        {
+            get { return _additionalProperties ?? (_additionalProperties = new Dictionary<string, object>()); }
+            set { _additionalProperties = value; }
+        }
+    }
 }

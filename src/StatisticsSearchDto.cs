@@ -146,3 +146,33 @@ public class StatisticsSearchDto
         set { _additionalProperties = value; }
     }
 }
+
+public class SearchFilter
+{
+    private IDictionary<string, object>? _additionalProperties;
+
+    [JsonExtensionData]
+    public IDictionary<string, object> AdditionalProperties
+    {
+        get { return _additionalProperties ?? (_additionalProperties = new Dictionary<string, object>()); }
+        set { _additionalProperties = value; }
+    }
+}
+
+public enum AssetTypeEnum
+{
+    [System.Runtime.Serialization.EnumMember(Value = @"image")]
+    Image = 0,
+
+    [System.Runtime.Serialization.EnumMember(Value = @"video")]
+    Video = 1,
+}
+
+public enum AssetVisibility
+{
+    [System.Runtime.Serialization.EnumMember(Value = @"archive")]
+    Archive = 0,
+
+    [System.Runtime.Serialization.EnumMember(Value = @"timeline")]
+    Timeline = 1,
+}
