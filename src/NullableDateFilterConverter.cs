@@ -43,7 +43,7 @@ namespace ImmichFrame.Core.Api
                         filter.Ne = ReadCondition(property.Value, serializer);
                         break;
                     default:
-                        filter.AdditionalProperties[property.Name] = property.Value;
+                        filter.AdditionalProperties[property.Name] = property.Value is Newtonsoft.Json.Linq.JValue value ? value.Value : property.Value;
                         break;
                 }
             }

@@ -27,6 +27,7 @@ public class NullableDateFilterTests
         Assert.Null(filter.Eq.Value);
         Assert.Equal(new DateTimeOffset(2024, 5, 1, 10, 0, 0, TimeSpan.FromHours(2)), filter.Ne.Value);
         Assert.Equal(TimeSpan.FromHours(2), filter.Ne.Value.Value.Offset);
+        Assert.Equal("2024-01-01T00:00:00+00:00", filter.AdditionalProperties["gt"]);
         Assert.Equal("{\"eq\":null,\"ne\":\"2024-05-01T10:00:00+02:00\",\"gt\":\"2024-01-01T00:00:00+00:00\"}", JsonConvert.SerializeObject(filter));
 
         var unset = JsonConvert.DeserializeObject<NullableDateFilter>("{\"lt\":\"2024-01-01T00:00:00+00:00\"}");
