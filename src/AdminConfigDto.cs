@@ -1,11 +1,3 @@
-using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
-using System;
-using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations;
-using System.Net.Http;
-using System.Text.Json.Serialization;
-
 #pragma warning disable 108 // Disable "CS0108 '{derivedDto}.AdditionalProperties' hides inherited member 'AdditionalProperties'. Use the new keyword if hiding was intended."
 #pragma warning disable 114 // Disable "CS0114 '{derivedDto}.BaseClass' hides inherited member 'AdditionalProperties'. To make the current member override that implementation, add the override keyword. Otherwise add the new keyword."
 #pragma warning disable 472 // Disable "CS0472 The result of the expression is always 'false' since a value of type 'Int32' is never equal to 'null' of type 'Int32?'

@@ -1,10 +1,6 @@
 using Newtonsoft.Json;
 using System.CodeDom.Compiler;
-using System.Collections;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Linq;
-using System.ComponentModel.DataAnnotations;
 namespace ImmichFrame.Core.Api
 {
     [GeneratedCode("NJsonSchema", "14.6.3.0 (NJsonSchema v11.5.2.0 (Newtonsoft.Json v13.0.0.0))")]

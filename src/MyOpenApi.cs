@@ -1,7 +1,3 @@
-using System.ComponentModel;
-using System.Runtime.Serialization;
-using Newtonsoft.Json;
-
 namespace ImmichFrame.Core.Api
 {
     /// <summary>
